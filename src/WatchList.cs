@@ -29,12 +29,12 @@ namespace ZalleDor
                         foreach (String Line in FileFunctions.ReadAsciiFile(Path, true))
                         {
                             VariablesWatchListRecords records = new VariablesWatchListRecords();
-                            List<String> array1 = StringFunctions.ParseCommaDelimitedData(Line);
+                            List<String> fields = StringFunctions.ParseCommaDelimitedData(Line);
 
-                            records.Call = array1[0];
+                            records.Call = fields[0];
                             // A line without a comma throws here. The catch below then reports it,
                             // and lines read before it stay in the list.
-                            records.Description = array1[1];
+                            records.Description = fields[1];
 
                             WatchListRecords.WatchlistRecords.Add(records);
                         }
